@@ -8,6 +8,8 @@ namespace Program2
 
     public sealed partial class LargeIntArray : IEnumerable<int>
     {
+        private int[] NullBasedArray;
+
         public LargeIntArray()
         {
             this.NullBasedArray = new int[50];

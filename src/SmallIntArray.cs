@@ -8,6 +8,8 @@ namespace Program2
 
     public sealed partial class SmallIntArray : IEnumerable<int>
     {
+        private int[] NullBasedArray;
+
         public SmallIntArray()
         {
             this.NullBasedArray = new int[2];

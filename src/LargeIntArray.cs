@@ -8,17 +8,17 @@ namespace Program2
 
     public sealed partial class LargeIntArray : IEnumerable<int>
     {
-        private int[] NullBasedArray;
+        private int[] ZeroBasedArray;
 
         public LargeIntArray()
         {
-            this.NullBasedArray = new int[50];
+            this.ZeroBasedArray = new int[50];
         }
 
         public LargeIntArray Clone()
         {
             LargeIntArray copy = new LargeIntArray();
-            Array.Copy(this.NullBasedArray, copy.NullBasedArray, 50);
+            Array.Copy(this.ZeroBasedArray, copy.ZeroBasedArray, 50);
             return copy;
         }
 
@@ -27,29 +27,29 @@ namespace Program2
         {
             get
             {
-                return this.NullBasedArray[position - 1];
+                return this.ZeroBasedArray[position - 1];
             }
             set
             {
-                this.NullBasedArray[position - 1] = value;
+                this.ZeroBasedArray[position - 1] = value;
             }
         }
 
         public IEnumerator GetEnumerator()
         {
-            return this.NullBasedArray.GetEnumerator();
+            return this.ZeroBasedArray.GetEnumerator();
         }
 
         IEnumerator<int> IEnumerable<int>.GetEnumerator()
         {
-            return ((IEnumerable<int>) this.NullBasedArray).GetEnumerator();
+            return ((IEnumerable<int>) this.ZeroBasedArray).GetEnumerator();
         }
 
         public static bool op_Equality(LargeIntArray a, LargeIntArray b)
         {
             for (int index = 0; index < 50; index += 1)
             {
-                if (a.NullBasedArray[index] != b.NullBasedArray[index])
+                if (a.ZeroBasedArray[index] != b.ZeroBasedArray[index])
                 {
                     return false;
                 }
@@ -61,7 +61,7 @@ namespace Program2
         {
             for (int index = 0; index < 50; index += 1)
             {
-                if (a.NullBasedArray[index] != b.NullBasedArray[index])
+                if (a.ZeroBasedArray[index] != b.ZeroBasedArray[index])
                 {
                     return true;
                 }
